@@ -16,8 +16,8 @@ namespace ObdeVik
     public static partial class FALabels
     {
         /// <summary>
-        /// This is the copy count shared by every print in the process. Each method overwrites it,
-        /// except the stocktake method, which uses whatever value was left.
+        /// This is the copy count shared by every print in the process. Each print method sets it
+        /// before it prints.
         /// </summary>
         public static int NoOfCopies = 0;
 
@@ -651,12 +651,13 @@ namespace ObdeVik
 
         /// <summary>
         /// Builds and prints a separate report for each location and binds bsGenLabel to that
-        /// single object. NoOfCopies is not set here, so the handler uses whatever the previous
-        /// print left. An exception ends the loop silently: earlier labels have printed and later
+        /// single object. NoOfCopies is set to 1, so each location prints once.
+        /// An exception ends the loop silently: earlier labels have printed and later
         /// ones are skipped.
         /// </summary>
         public static void PrintStocktakelocationlabel(List<StocktakeLocationLabel> STLLabels, Byte[] Logo, int PWN, int PHN)
         {
+            NoOfCopies = 1;
             try
             {
                 foreach (StocktakeLocationLabel GenL in STLLabels)

@@ -145,6 +145,7 @@ namespace ObdeVik
             public String FACalibre { get; set; }
             public String Loaction { get; set; }
             public int FARegID { get; set; }
+            public DateTime? DispatchDate { get; set; }
         }
 
         /// <summary>
