@@ -6,8 +6,9 @@ cd "$(dirname "$0")/.."
 bash scripts/database.sh
 bash scripts/printer.sh
 dotnet build ObdeVik.csproj -v q -nologo >/dev/null
+export LANG="${LANG:-en_US.UTF-8}"
 if [ -n "$DISPLAY" ]; then
     exec mono bin/Debug/net48/ObdeVik.exe "$@"
 else
-    exec xvfb-run -a mono bin/Debug/net48/ObdeVik.exe "$@"
+    exec xvfb-run -a -s "-screen 0 1400x900x24" mono bin/Debug/net48/ObdeVik.exe "$@"
 fi
