@@ -6,7 +6,6 @@ cd "$(dirname "$0")/.."
 bash scripts/database.sh
 bash scripts/printer.sh
 dotnet build ObdeVik.csproj -v q -nologo >/dev/null
-export LANG="${LANG:-en_US.UTF-8}"
 if [ -n "$DISPLAY" ]; then
     exec mono bin/Debug/net48/ObdeVik.exe "$@"
 else
