@@ -123,7 +123,7 @@ namespace ObdeVik
                                 join Inv in PONLDC.Inventories
                                 on InvSer.PartNumber equals Inv.PartNumber
                                 join FAA in PONLDC.FIREARMSALLs
-                                on InvSer.FARegID equals FAA.ID
+                                on InvSer.FARegID equals (int?)FAA.ID
                                 where InvSer.FARegID == FARegID
                                 select new SerialItemDisplayInfo()
                                 {
@@ -144,7 +144,7 @@ namespace ObdeVik
                                     SerialNumber = InvSer.SerialNumber,
                                     RegisterNumber = InvSer.AlternateSerialNumber,
                                     Dispatched = InvSer.Dispatched ?? false,
-                                    FARegID = InvSer.FARegID,
+                                    FARegID = InvSer.FARegID ?? 0,
                                     Status = FAA.DISPStatus,
                                     FromName = FAA.NAME,
                                     FromAddress = FAA.ADDRESS,

@@ -106,7 +106,7 @@ namespace ObdeVik
 
                                 where InvSer.PartNumber == ItemCode
                                 orderby InvSer.SerialNumber
-                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID }).ToList();
+                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID ?? 0 }).ToList();
                 }
             }
             catch (Exception Ex)
@@ -130,10 +130,10 @@ namespace ObdeVik
                 {
                     ThisList = (from InvSer in PONLDC.InventorySerialNumbers
                                 join FAA in PONLDC.FIREARMSALLs
-                                on InvSer.FARegID equals FAA.ID
+                                on InvSer.FARegID equals (int?)FAA.ID
                                 where FAA.Location == Location
                                 orderby InvSer.SerialNumber
-                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID }).ToList();
+                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID ?? 0 }).ToList();
                 }
             }
             catch (Exception Ex)
@@ -159,7 +159,7 @@ namespace ObdeVik
 
                                 where InvSer.SerialNumber == SerialNumber
                                 orderby InvSer.SerialNumber
-                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID }).ToList();
+                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID ?? 0 }).ToList();
                 }
             }
             catch (Exception Ex)
@@ -185,7 +185,7 @@ namespace ObdeVik
 
                                 where InvSer.AlternateSerialNumber == RegisterNumber
                                 orderby InvSer.AlternateSerialNumber descending
-                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID }).ToList();
+                                select new FilterList2() { SerialNumber = InvSer.SerialNumber.ToUpper(), FARegID = InvSer.FARegID ?? 0 }).ToList();
                 }
             }
             catch (Exception Ex)

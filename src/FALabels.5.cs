@@ -68,7 +68,7 @@ namespace ObdeVik
 
         /// <summary>
         /// Writes the barcode to the first inventory row with this item code. When no row matches,
-        /// the catch absorbs the null reference and nothing is saved.
+        /// or the save fails, nothing is saved and the error is rethrown.
         /// </summary>
         public static void UpdateInventoryBarcodeString(String ItemCode, String Barcode)
         {
@@ -82,6 +82,7 @@ namespace ObdeVik
                 }
                 catch (Exception Ex)
                 {
+                    throw;
                 }
             }
         }
@@ -103,7 +104,7 @@ namespace ObdeVik
 
                     for (int i = 0; i < 4; i++)
                     {
-                        BCode = BCode + Convert.ToString(Rand.Next(0, 9));
+                        BCode = BCode + Convert.ToString(Rand.Next(0, 10));
                     }
                 }
             }
@@ -113,7 +114,7 @@ namespace ObdeVik
         }
 
         /// <summary>
-        /// Fills a code out to 13 characters using random digits from 0 to 8. Example: nine digits
+        /// Fills a code out to 13 characters using random digits from 0 to 9. Example: nine digits
         /// gain two random digits and then "00" at the front. A 13-character code has its first
         /// character replaced by "0". Longer codes are returned as they are.
         /// </summary>
@@ -127,7 +128,7 @@ namespace ObdeVik
             {
                 for (int i = 0; i < (PadLength - 2); i++)
                 {
-                    BCode = Convert.ToString(Rand.Next(0, 9)) + BCode;
+                    BCode = Convert.ToString(Rand.Next(0, 10)) + BCode;
                 }
                 BCode = "00" + BCode;
             }

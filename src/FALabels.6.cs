@@ -652,7 +652,7 @@ namespace ObdeVik
         /// <summary>
         /// Builds and prints a separate report for each location and binds bsGenLabel to that
         /// single object. NoOfCopies is set to 1, so each location prints once.
-        /// An exception ends the loop silently: earlier labels have printed and later
+        /// An exception ends the loop and is rethrown: earlier labels have printed and later
         /// ones are skipped.
         /// </summary>
         public static void PrintStocktakelocationlabel(List<StocktakeLocationLabel> STLLabels, Byte[] Logo, int PWN, int PHN)
@@ -689,7 +689,7 @@ namespace ObdeVik
             }
             catch (Exception Ex)
             {
-
+                throw;
             }
         }
     }

@@ -29,7 +29,7 @@ namespace ObdeVik
         /// <summary>
         /// Prints one copy of each invoice label on the current user's label printer. Only the page
         /// size is changed; no controls are moved or widened. Any failure, such as an empty
-        /// LabelSettings table, is swallowed, and nothing prints.
+        /// LabelSettings table, is rethrown to the caller.
         /// </summary>
         public static void PrintFALabels(String InvoiceNumber)
         {
@@ -66,7 +66,9 @@ namespace ObdeVik
                 RFAINVL.Print(MelvinixDataLib.UserInfo.GetUserLabelPrinter(melvinix.PubClass.PUserName));
             }
             catch(Exception Ex)
-            {                }
+            {
+                throw;
+            }
         }
     }
 }

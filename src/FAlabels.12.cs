@@ -483,7 +483,7 @@ namespace ObdeVik
                                          select new FilterList2
                                          {
                                              SerialNumber = InvSer.SerialNumber.ToUpper(),
-                                             FARegID = InvSer.FARegID
+                                             FARegID = InvSer.FARegID ?? 0
                                          }).ToList();
 
                   
@@ -508,13 +508,13 @@ namespace ObdeVik
                 {
                     SerialsNumberList = (from InvSer in Labels_db.InventorySerialNumbers
                                          join FAA in Labels_db.FIREARMSALLs
-                                            on InvSer.FARegID equals FAA.ID
+                                            on InvSer.FARegID equals (int?)FAA.ID
                                          where FAA.Location == Location
                                          orderby InvSer.SerialNumber
                                          select new FilterList2
                                          {
                                              SerialNumber = InvSer.SerialNumber.ToUpper(),
-                                             FARegID = InvSer.FARegID
+                                             FARegID = InvSer.FARegID ?? 0
                                          }).ToList();
 
                 }
@@ -539,7 +539,7 @@ namespace ObdeVik
                                          select new FilterList2
                                          {
                                              SerialNumber = InvSer.SerialNumber.ToUpper(),
-                                             FARegID = InvSer.FARegID
+                                             FARegID = InvSer.FARegID ?? 0
                                          }).ToList();
 
                 }
@@ -568,7 +568,7 @@ namespace ObdeVik
                                          select new FilterList2
                                          {
                                              SerialNumber = InvSer.SerialNumber.ToUpper(),
-                                             FARegID = InvSer.FARegID
+                                             FARegID = InvSer.FARegID ?? 0
                                          }).ToList();
 
                 }
@@ -854,8 +854,8 @@ namespace ObdeVik
 
         /// <summary>
         /// Sets Barcode on the first Inventory row whose PartNumber matches and submits it. If no
-        /// row matches, dbInv is null, and the resulting exception is caught and discarded, so
-        /// nothing is written and the caller is not told.
+        /// row matches, dbInv is null, and the resulting exception is rethrown, so nothing is
+        /// written and the caller is told.
         /// </summary>
         public static void UpdateInventoryBarcodeString(string ItemCode, string Barcode)
         {
@@ -869,7 +869,7 @@ namespace ObdeVik
                 }
                 catch (Exception Exc)
                 {
-                  
+                    throw;
                 }
             }
         }
@@ -899,9 +899,8 @@ namespace ObdeVik
 
                     for (int i = 0; i < 4; i++)
                     {
-                        // Random.Next(0, 9) returns 0 to 8, because the upper bound is exclusive.
-                        // Each appended digit is therefore never 9.
-                        BCode += Randomiser.Next(0, 9).ToString();
+                        // Random.Next(0, 10) returns 0 to 9, because the upper bound is exclusive.
+                        BCode += Randomiser.Next(0, 10).ToString();
                     }
                    
                 }
@@ -937,8 +936,8 @@ namespace ObdeVik
                 for (int i = 0; i < (Qty - 2); i++)
                 {
                     // Each digit is prepended, so the random digits sit just after the "00". Their
-                    // values are 0 to 8, for the same exclusive bound as above.
-                    BCode = RandomClass.Next(0, 9).ToString() + BCode;
+                    // values are 0 to 9, for the same exclusive bound as above.
+                    BCode = RandomClass.Next(0, 10).ToString() + BCode;
                 }
                 BCode = "00" + BCode;
             }
@@ -1660,11 +1659,12 @@ namespace ObdeVik
 
         /// <summary>
         /// One report and one print job per location label, each with a single-object data source.
-        /// The copy count is whatever NoOfCopies was last set to. Any failure is swallowed, and the
+        /// NoOfCopies is set to 1, so each location prints once. Any failure is rethrown, and the
         /// remaining labels in the list are skipped.
         /// </summary>
         public static void PrintStocktakelocationlabel(List<StocktakeLocationLabel> STLLabels, byte[] Logo, int PWN, int PHN)
         {
+            NoOfCopies = 1;
             try
             {
                 foreach (StocktakeLocationLabel Stl in STLLabels)
@@ -1700,8 +1700,7 @@ namespace ObdeVik
             }
             catch (Exception Exc)
             {
-                
-               
+                throw;
             }
         }
 
@@ -1726,7 +1725,7 @@ namespace ObdeVik
         /// Prints the sales labels for one invoice. The logo and the size (Label1Width by
         /// Label1Height) come from the first LabelSettings row. The page is resized, but the
         /// controls are not moved. All errors, including a missing settings row or logo, are
-        /// swallowed.
+        /// rethrown to the caller.
         /// </summary>
         public static void PrintFALabels(string InvoiceNumber)
         {
@@ -1741,7 +1740,7 @@ namespace ObdeVik
                 }
 
                 // If there is no LabelSettings row, PLabel is null and this throws. The exception
-                // is caught at the bottom, so nothing prints.
+                // is rethrown at the bottom, so nothing prints.
                 byte[] Label1_Logo = PLabel.LogoLabels.ToArray();
 
                 int LabelWidth = Convert.ToInt32(PLabel.Label1Width);
@@ -1770,6 +1769,7 @@ namespace ObdeVik
             }
             catch (Exception Exc)
             {
+                throw;
             }
         }
 

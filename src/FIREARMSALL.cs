@@ -883,7 +883,7 @@ namespace ObdeVik
 						// The key is copied by writing the field directly, which skips the ID
 						// setter, its exception and ID events. For example, FARegID 57 makes ID
 						// 57.
-						this._ID = value.FARegID;
+						this._ID = value.FARegID.GetValueOrDefault();
 					}
 					else
 					{

@@ -53,9 +53,9 @@ namespace ObdeVik
 		private System.Nullable<System.DateTime> _DispDate;
 		
 		/// <summary>
-		/// An unset value is 0 because the field is a plain int.
+		/// Null for a serial that has no firearm register row.
 		/// </summary>
-		private int _FARegID;
+		private System.Nullable<int> _FARegID;
 		
 		private System.Nullable<bool> _TransStore;
 		
@@ -102,7 +102,7 @@ namespace ObdeVik
     partial void OnDispatchedChanged();
     partial void OnDispDateChanging(System.Nullable<System.DateTime> value);
     partial void OnDispDateChanged();
-    partial void OnFARegIDChanging(int value);
+    partial void OnFARegIDChanging(System.Nullable<int> value);
     partial void OnFARegIDChanged();
     partial void OnTransStoreChanging(System.Nullable<bool> value);
     partial void OnTransStoreChanged();
@@ -454,7 +454,7 @@ namespace ObdeVik
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FARegID", DbType="Int")]
-		public int FARegID
+		public System.Nullable<int> FARegID
 		{
 			get
 			{

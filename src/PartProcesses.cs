@@ -24,7 +24,7 @@ namespace ObdeVik
                 {
                     ThisList = (from InvSer in PONLDC.InventorySerialNumbers
                                 join FAA in PONLDC.FIREARMSALLs
-                                on InvSer.FARegID equals FAA.ID into FAJoin
+                                on InvSer.FARegID equals (int?)FAA.ID into FAJoin
                                 from FAA in FAJoin.DefaultIfEmpty()
                                 where (PartNumber == String.Empty || InvSer.PartNumber == PartNumber)
                                    && (Warehouse == String.Empty || InvSer.Warehouse == Warehouse)
@@ -38,7 +38,7 @@ namespace ObdeVik
                                     PartNumber = InvSer.PartNumber,
                                     SerialNumber = InvSer.SerialNumber,
                                     Loaction = FAA.Location,
-                                    FARegID = InvSer.FARegID
+                                    FARegID = InvSer.FARegID ?? 0
                                 }).ToList();
                 }
             }

@@ -81,6 +81,9 @@ namespace ObdeVik
 
         private void lstPrimary_Click(object sender, EventArgs e)
         {
+            if (lstPrimary.SelectedItem == null)
+                return;
+
             string stringToBind = lstPrimary.SelectedItem.ToString();
 
             // SelectedType is set together with the primary list source, so the click always
@@ -113,6 +116,9 @@ namespace ObdeVik
 
         private void lstSecondary_Click(object sender, EventArgs e)
         {
+            if (lstSecondary.SelectedItem == null)
+                return;
+
             var serialItem = (FALabels.FilterList2)lstSecondary.SelectedItem;
             string SelectedSerial = serialItem.SerialNumber;
             // ValueMember is FARegID, so SelectedValue holds the register id used to load the
@@ -125,6 +131,9 @@ namespace ObdeVik
 
         private void btnPrintLabel_Click(object sender, EventArgs e)
         {
+            if (lstSecondary.SelectedItem == null)
+                return;
+
             // The label is keyed by the selected FARegID, not by the record shown in the layout,
             // so the list selection decides what prints.
             int FARegID = Convert.ToInt32(lstSecondary.SelectedValue.ToString());

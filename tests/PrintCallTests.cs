@@ -81,6 +81,17 @@ namespace ObdeVik.Tests
         }
 
         [Fact]
+        public void StocktakeLocationLabelsReportAFailure()
+        {
+            List<FALabels.StocktakeLocationLabel> Locations = new List<FALabels.StocktakeLocationLabel>()
+            {
+                new FALabels.StocktakeLocationLabel() { Location = "SAFE1" },
+            };
+
+            Assert.ThrowsAny<Exception>(() => FALabels.PrintStocktakelocationlabel(Locations, new Byte[] { 1, 2, 3 }, 400, 200));
+        }
+
+        [Fact]
         public void SalesLabelsOfAnInvoiceTakeSizeFromLabelSettings()
         {
             List<PrintedLabel> Jobs = PrintedLabels.Capture(1, () => FALabels.PrintFALabels("INV500"));

@@ -69,6 +69,32 @@ namespace ObdeVik.Tests
         }
 
         [Fact]
+        public void ASerialWithoutARegisterRowIsStillListed()
+        {
+            using (LINQLabelsDataContext PONLDC = new LINQLabelsDataContext())
+            {
+                PONLDC.ExecuteCommand("INSERT INTO InventorySerialNumber (PartNumber, Warehouse, SerialNumber, FARegID) VALUES ({0}, {1}, {2}, NULL)", "PIST01", "MAIN", "SN-A3");
+            }
+            Choose(2);
+            Screen.Pick("lstPrimary", "PIST01");
+            Assert.Equal(new[] { "SN-A1", "SN-A2", "SN-A3" }, Screen.Entries("lstSecondary"));
+            Choose(1);
+            Screen.Pick("lstPrimary", "SN-A3");
+            Assert.Equal(new[] { "SN-A3" }, Screen.Entries("lstSecondary"));
+        }
+
+        [Fact]
+        public void ClicksAndPrintWithNothingSelectedDoNothing()
+        {
+            Screen.Type("txtPrimarySearch", "NO SUCH REGISTER");
+            Screen.Press("lstPrimary");
+            Assert.Empty(Screen.Entries("lstSecondary"));
+
+            Screen.Press("lstSecondary");
+            Assert.Empty(PrintedLabels.Capture(0, () => Screen.Press("btnPrintLabel")));
+        }
+
+        [Fact]
         public void ClickingASerialShowsItsItemRegisterAndFirearm()
         {
             Screen.Pick("lstPrimary", "R0102");
