@@ -98,7 +98,6 @@ namespace ObdeVik
             {
                 if (IsBarcodeInDB(BCode))
                 {
-                    int BCLength = BCode.Length;
                     Random Rand = new Random();
                     BCode = BCode.Substring(0, 9);
 

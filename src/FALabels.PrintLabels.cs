@@ -61,7 +61,6 @@ namespace ObdeVik
 
                 RGL.xrLabel1.WidthF += PWDiff;
                 RGL.xrLabel2.WidthF += PWDiff;
-                int TempVarDelMe = (int)RGL.xrBarCode1.WidthF;
 
                 RGL.xrBarCode1.WidthF += PWDiff;
                 RGL.xrBarCode1.HeightF += PHDiff;
@@ -101,7 +100,6 @@ namespace ObdeVik
 
                 RGLNOP.xrLabel1.WidthF += PWDiff;
                 RGLNOP.xrLabel2.WidthF += PWDiff;
-                int TempVarDelMe = (int)RGLNOP.xrBarCode1.WidthF;
                 RGLNOP.xrBarCode1.WidthF += PWDiff;
                 RGLNOP.xrBarCode1.HeightF += PHDiff;
 
@@ -152,7 +150,6 @@ namespace ObdeVik
 
                 RGL.xrLabel1.WidthF += PWDiff;
                 RGL.xrLabel2.WidthF += PWDiff;
-                int TempVarDelMe = (int)RGL.xrBarCode1.WidthF;
                 RGL.xrBarCode1.WidthF += PWDiff;
                 RGL.xrBarCode1.HeightF += PHDiff;
 
@@ -184,7 +181,6 @@ namespace ObdeVik
 
                 RGLNOP.xrLabel1.WidthF += PWDiff;
                 RGLNOP.xrLabel2.WidthF += PWDiff;
-                int TempVarDelMe = (int)RGLNOP.xrBarCode1.WidthF;
                 RGLNOP.xrBarCode1.WidthF += PWDiff;
                 RGLNOP.xrBarCode1.HeightF += PHDiff;
 
@@ -238,7 +234,6 @@ namespace ObdeVik
                 RGL.xrLabel1.WidthF += PWDiff;
                 RGL.xrLabel2.WidthF += PWDiff;
 
-                int TempVarDelMe = (int)RGL.xrBarCode1.WidthF;
                 RGL.xrBarCode1.WidthF += PWDiff;
                 RGL.xrBarCode1.HeightF += PHDiff;
 
@@ -270,7 +265,6 @@ namespace ObdeVik
 
                 RGLNOP.xrLabel1.WidthF += PWDiff;
                 RGLNOP.xrLabel2.WidthF += PWDiff;
-                int TempVarDelMe = (int)RGLNOP.xrBarCode1.WidthF;
                 RGLNOP.xrBarCode1.WidthF += PWDiff;
                 RGLNOP.xrBarCode1.HeightF += PHDiff;
 
@@ -330,10 +324,7 @@ namespace ObdeVik
 
                 RSERL.xrLabel3.WidthF += PWDiff;
                 RSERL.xrLabel2.WidthF += PWDiff;
-                // Subtracting OldPW - PWN is the same as adding PWDiff. Example: designed 400 and
-                // requested 350 gives DiffBCW 50, so the barcode becomes 50 narrower.
-                int DiffBCW = OldPW - PWN;
-                RSERL.xrBarCode1.WidthF -= DiffBCW;
+                RSERL.xrBarCode1.WidthF += PWDiff;
                 RSERL.xrBarCode1.HeightF += PHDiff;
 
                 float PriceLocY = RSERL.xrLabelPrice.LocationF.Y;
@@ -374,8 +365,7 @@ namespace ObdeVik
 
                 RSERLNOP.xrLabel3.WidthF += PWDiff;
                 RSERLNOP.xrLabel2.WidthF += PWDiff;
-                int DiffBCW = OldPW - PWN;
-                RSERLNOP.xrBarCode1.WidthF -= DiffBCW;
+                RSERLNOP.xrBarCode1.WidthF += PWDiff;
                 RSERLNOP.xrBarCode1.HeightF += PHDiff;
 
                 // Without a price control, xrLabel1's shifted Y becomes the row for xrLabel5 as
@@ -434,8 +424,7 @@ namespace ObdeVik
 
                 RSERL.xrLabel3.WidthF += PWDiff;
                 RSERL.xrLabel2.WidthF += PWDiff;
-                int DiffBCW = OldPW - PWN;
-                RSERL.xrBarCode1.WidthF -= DiffBCW;
+                RSERL.xrBarCode1.WidthF += PWDiff;
                 RSERL.xrBarCode1.HeightF += PHDiff;
 
                 float PriceLocY = RSERL.xrLabelPrice.LocationF.Y;
@@ -474,8 +463,7 @@ namespace ObdeVik
 
                 RSERLNOP.xrLabel3.WidthF += PWDiff;
                 RSERLNOP.xrLabel2.WidthF += PWDiff;
-                int DiffBCW = OldPW - PWN;
-                RSERLNOP.xrBarCode1.WidthF -= DiffBCW;
+                RSERLNOP.xrBarCode1.WidthF += PWDiff;
                 RSERLNOP.xrBarCode1.HeightF += PHDiff;
 
                 float x2LocY = RSERLNOP.xrLabel1.LocationF.Y;
@@ -532,8 +520,7 @@ namespace ObdeVik
 
                 RSERL.xrLabel3.WidthF += PWDiff;
                 RSERL.xrLabel2.WidthF += PWDiff;
-                int DiffBCW = OldPW - PWN;
-                RSERL.xrBarCode1.WidthF -= DiffBCW;
+                RSERL.xrBarCode1.WidthF += PWDiff;
                 RSERL.xrBarCode1.HeightF += PHDiff;
 
                 float PriceLocY = RSERL.xrLabelPrice.LocationF.Y;
@@ -572,8 +559,7 @@ namespace ObdeVik
 
                 RSERLNOP.xrLabel3.WidthF += PWDiff;
                 RSERLNOP.xrLabel2.WidthF += PWDiff;
-                int DiffBCW = OldPW - PWN;
-                RSERLNOP.xrBarCode1.WidthF -= DiffBCW;
+                RSERLNOP.xrBarCode1.WidthF += PWDiff;
                 RSERLNOP.xrBarCode1.HeightF += PHDiff;
 
                 float x2LocY = RSERLNOP.xrLabel1.LocationF.Y;
@@ -628,7 +614,6 @@ namespace ObdeVik
 
             RGL.xrLabel1.WidthF += PWDiff;
             RGL.xrLabel2.WidthF += PWDiff;
-            int TempVarDelMe = (int)RGL.xrBarCode1.WidthF;
             RGL.xrBarCode1.WidthF += PWDiff;
             RGL.xrBarCode1.HeightF += PHDiff;
 
@@ -678,7 +663,6 @@ namespace ObdeVik
 
                     RGL.xrLabel1.WidthF += PWDiff;
                     RGL.xrLabel2.WidthF += PWDiff;
-                    int TempVarDelMe = (int)RGL.xrBarCode1.WidthF;
                     RGL.xrBarCode1.WidthF += PWDiff;
                     RGL.xrBarCode1.HeightF += PHDiff;
 

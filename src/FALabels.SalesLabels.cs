@@ -56,9 +56,6 @@ namespace ObdeVik
                 }
 
                 FASalesLabels RFAINVL = new FASalesLabels();
-                int OldPW = RFAINVL.PageWidth;
-                int OldPH = RFAINVL.PageHeight;
-
                 RFAINVL.PageHeight = LabHeight;
                 RFAINVL.PageWidth = LabWidth;
                 RFAINVL.DataSource = FALabelList;

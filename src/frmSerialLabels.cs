@@ -119,8 +119,6 @@ namespace ObdeVik
             if (lstSecondary.SelectedItem == null)
                 return;
 
-            var serialItem = (FALabels.FilterList2)lstSecondary.SelectedItem;
-            string SelectedSerial = serialItem.SerialNumber;
             // ValueMember is FARegID, so SelectedValue holds the register id used to load the
             // display record.
             int FARegID = Convert.ToInt32(lstSecondary.SelectedValue.ToString());
