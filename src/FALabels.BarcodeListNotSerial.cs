@@ -10,7 +10,7 @@ namespace ObdeVik
 {
     public static partial class FALabels
     {
-        public static List<String> GetBracodeListNotSerial()
+        public static List<String> GetBarcodeListNotSerial()
         {
             try
             {

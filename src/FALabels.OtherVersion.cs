@@ -251,7 +251,7 @@ namespace ObdeVik
         /// Barcodes of items that are not serialised. A null barcode makes ToUpper fail in SQL
         /// translation or at runtime, and that exception is rethrown.
         /// </summary>
-        public static List<string> GetBracodeListNotSerial()
+        public static List<string> GetBarcodeListNotSerial()
         {
             try
             {

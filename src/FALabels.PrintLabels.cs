@@ -65,17 +65,17 @@ namespace ObdeVik
                 RGL.xrBarCode1.WidthF += PWDiff;
                 RGL.xrBarCode1.HeightF += PHDiff;
 
-                float CTlPLocY = RGL.xrLabelPrice.LocationF.Y;
-                float CTlPLocX = RGL.xrLabelPrice.LocationF.X;
+                float PriceLocY = RGL.xrLabelPrice.LocationF.Y;
+                float PriceLocX = RGL.xrLabelPrice.LocationF.X;
 
                 // Only Y changes, so the price keeps its horizontal position while following the
                 // height change.
-                RGL.xrLabelPrice.LocationF = new PointF(CTlPLocX, CTlPLocY + PHDiff);
+                RGL.xrLabelPrice.LocationF = new PointF(PriceLocX, PriceLocY + PHDiff);
 
-                float DToLocY = RGL.lblDate.LocationF.Y;
-                float DToLocX = RGL.lblDate.LocationF.X;
+                float DateLocY = RGL.lblDate.LocationF.Y;
+                float DateLocX = RGL.lblDate.LocationF.X;
                 
-                RGL.lblDate.LocationF = new PointF(DToLocX, DToLocY + PHDiff);
+                RGL.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
                 RGL.DataSource = ThisLabelList;
                 // A new report is built on every call, so exactly one handler is attached to each
@@ -103,10 +103,10 @@ namespace ObdeVik
                 RGLNOP.xrBarCode1.WidthF += PWDiff;
                 RGLNOP.xrBarCode1.HeightF += PHDiff;
 
-                float DToLocY = RGLNOP.lblDate.LocationF.Y;
-                float DToLocX = RGLNOP.lblDate.LocationF.X;
+                float DateLocY = RGLNOP.lblDate.LocationF.Y;
+                float DateLocX = RGLNOP.lblDate.LocationF.X;
 
-                RGLNOP.lblDate.LocationF = new PointF(DToLocX, DToLocY + PHDiff);
+                RGLNOP.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
                 RGLNOP.DataSource = ThisLabelList;
                 RGLNOP.PrintingSystem.StartPrint += new DevExpress.XtraPrinting.PrintDocumentEventHandler(PrintingSystem_StartPrint);
@@ -153,15 +153,15 @@ namespace ObdeVik
                 RGL.xrBarCode1.WidthF += PWDiff;
                 RGL.xrBarCode1.HeightF += PHDiff;
 
-                float CTlPLocY = RGL.xrLabelPrice.LocationF.Y;
-                float CTlPLocX = RGL.xrLabelPrice.LocationF.X;
+                float PriceLocY = RGL.xrLabelPrice.LocationF.Y;
+                float PriceLocX = RGL.xrLabelPrice.LocationF.X;
 
-                RGL.xrLabelPrice.LocationF = new PointF(CTlPLocX, CTlPLocY + PHDiff);
+                RGL.xrLabelPrice.LocationF = new PointF(PriceLocX, PriceLocY + PHDiff);
 
-                float DToLocY = RGL.lblDate.LocationF.Y;
-                float DToLocX = RGL.lblDate.LocationF.X;
+                float DateLocY = RGL.lblDate.LocationF.Y;
+                float DateLocX = RGL.lblDate.LocationF.X;
 
-                RGL.lblDate.LocationF = new PointF(DToLocX, DToLocY + PHDiff);
+                RGL.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
                 RGL.DataSource = ThisLabelList;
                 RGL.PrintingSystem.StartPrint += new DevExpress.XtraPrinting.PrintDocumentEventHandler(PrintingSystem_StartPrint);
@@ -184,10 +184,10 @@ namespace ObdeVik
                 RGLNOP.xrBarCode1.WidthF += PWDiff;
                 RGLNOP.xrBarCode1.HeightF += PHDiff;
 
-                float DToLocY = RGLNOP.lblDate.LocationF.Y;
-                float DToLocX = RGLNOP.lblDate.LocationF.X;
+                float DateLocY = RGLNOP.lblDate.LocationF.Y;
+                float DateLocX = RGLNOP.lblDate.LocationF.X;
 
-                RGLNOP.lblDate.LocationF = new PointF(DToLocX, DToLocY + PHDiff);
+                RGLNOP.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
                 RGLNOP.DataSource = ThisLabelList;
                 RGLNOP.PrintingSystem.StartPrint += new DevExpress.XtraPrinting.PrintDocumentEventHandler(PrintingSystem_StartPrint);
@@ -237,15 +237,15 @@ namespace ObdeVik
                 RGL.xrBarCode1.WidthF += PWDiff;
                 RGL.xrBarCode1.HeightF += PHDiff;
 
-                float CTlPLocY = RGL.xrLabelPrice.LocationF.Y;
-                float CTlPLocX = RGL.xrLabelPrice.LocationF.X;
+                float PriceLocY = RGL.xrLabelPrice.LocationF.Y;
+                float PriceLocX = RGL.xrLabelPrice.LocationF.X;
 
-                RGL.xrLabelPrice.LocationF = new PointF(CTlPLocX, CTlPLocY + PHDiff);
+                RGL.xrLabelPrice.LocationF = new PointF(PriceLocX, PriceLocY + PHDiff);
 
-                float DToLocY = RGL.lblDate.LocationF.Y;
-                float DToLocX = RGL.lblDate.LocationF.X;
+                float DateLocY = RGL.lblDate.LocationF.Y;
+                float DateLocX = RGL.lblDate.LocationF.X;
 
-                RGL.lblDate.LocationF = new PointF(DToLocX, DToLocY + PHDiff);
+                RGL.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
                 RGL.DataSource = ThisLabelList;
                 RGL.PrintingSystem.StartPrint += new DevExpress.XtraPrinting.PrintDocumentEventHandler(PrintingSystem_StartPrint);
@@ -268,10 +268,10 @@ namespace ObdeVik
                 RGLNOP.xrBarCode1.WidthF += PWDiff;
                 RGLNOP.xrBarCode1.HeightF += PHDiff;
 
-                float DToLocY = RGLNOP.lblDate.LocationF.Y;
-                float DToLocX = RGLNOP.lblDate.LocationF.X;
+                float DateLocY = RGLNOP.lblDate.LocationF.Y;
+                float DateLocX = RGLNOP.lblDate.LocationF.X;
 
-                RGLNOP.lblDate.LocationF = new PointF(DToLocX, DToLocY + PHDiff);
+                RGLNOP.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
                 RGLNOP.DataSource = ThisLabelList;
                 RGLNOP.PrintingSystem.StartPrint += new DevExpress.XtraPrinting.PrintDocumentEventHandler(PrintingSystem_StartPrint);
@@ -337,11 +337,11 @@ namespace ObdeVik
 
                 RSERL.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
-                float x2LocX = RSERL.xrLabel1.LocationF.X;
+                float x1LocX = RSERL.xrLabel1.LocationF.X;
 
                 // xrLabel1 and xrLabel5 take the price's new Y, not their own, so all three end on
                 // one row. Example: price at Y 150 with PHDiff 20 puts all three at 170.
-                RSERL.xrLabel1.LocationF = new PointF(x2LocX, PriceLocY + PHDiff);
+                RSERL.xrLabel1.LocationF = new PointF(x1LocX, PriceLocY + PHDiff);
 
                 float x5LocX = RSERL.xrLabel5.LocationF.X;
 
@@ -370,14 +370,14 @@ namespace ObdeVik
 
                 // Without a price control, xrLabel1's shifted Y becomes the row for xrLabel5 as
                 // well.
-                float x2LocY = RSERLNOP.xrLabel1.LocationF.Y;
-                float x2LocX = RSERLNOP.xrLabel1.LocationF.X;
+                float x1LocY = RSERLNOP.xrLabel1.LocationF.Y;
+                float x1LocX = RSERLNOP.xrLabel1.LocationF.X;
 
-                RSERLNOP.xrLabel1.LocationF = new PointF(x2LocX, x2LocY + PHDiff);
+                RSERLNOP.xrLabel1.LocationF = new PointF(x1LocX, x1LocY + PHDiff);
 
                 float x5LocX = RSERLNOP.xrLabel5.LocationF.X;
 
-                RSERLNOP.xrLabel5.LocationF = new PointF(x5LocX, x2LocY + PHDiff);
+                RSERLNOP.xrLabel5.LocationF = new PointF(x5LocX, x1LocY + PHDiff);
 
                 float DateLocY = RSERLNOP.lblDate.LocationF.Y;
                 float DateLocX = RSERLNOP.lblDate.LocationF.X;
@@ -437,9 +437,9 @@ namespace ObdeVik
 
                 RSERL.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
-                float x2LocX = RSERL.xrLabel1.LocationF.X;
+                float x1LocX = RSERL.xrLabel1.LocationF.X;
 
-                RSERL.xrLabel1.LocationF = new PointF(x2LocX, PriceLocY + PHDiff);
+                RSERL.xrLabel1.LocationF = new PointF(x1LocX, PriceLocY + PHDiff);
 
                 float x5LocX = RSERL.xrLabel5.LocationF.X;
 
@@ -466,14 +466,14 @@ namespace ObdeVik
                 RSERLNOP.xrBarCode1.WidthF += PWDiff;
                 RSERLNOP.xrBarCode1.HeightF += PHDiff;
 
-                float x2LocY = RSERLNOP.xrLabel1.LocationF.Y;
-                float x2LocX = RSERLNOP.xrLabel1.LocationF.X;
+                float x1LocY = RSERLNOP.xrLabel1.LocationF.Y;
+                float x1LocX = RSERLNOP.xrLabel1.LocationF.X;
 
-                RSERLNOP.xrLabel1.LocationF = new PointF(x2LocX, x2LocY + PHDiff);
+                RSERLNOP.xrLabel1.LocationF = new PointF(x1LocX, x1LocY + PHDiff);
 
                 float x5LocX = RSERLNOP.xrLabel5.LocationF.X;
 
-                RSERLNOP.xrLabel5.LocationF = new PointF(x5LocX, x2LocY + PHDiff);
+                RSERLNOP.xrLabel5.LocationF = new PointF(x5LocX, x1LocY + PHDiff);
 
                 float DateLocY = RSERLNOP.lblDate.LocationF.Y;
                 float DateLocX = RSERLNOP.lblDate.LocationF.X;
@@ -528,9 +528,9 @@ namespace ObdeVik
 
                 RSERL.xrLabelPrice.LocationF = new PointF(PriceLocX, PriceLocY + PHDiff);
 
-                float x2LocX = RSERL.xrLabel1.LocationF.X;
+                float x1LocX = RSERL.xrLabel1.LocationF.X;
 
-                RSERL.xrLabel1.LocationF = new PointF(x2LocX, PriceLocY + PHDiff);
+                RSERL.xrLabel1.LocationF = new PointF(x1LocX, PriceLocY + PHDiff);
 
                 float x5LocX = RSERL.xrLabel5.LocationF.X;
 
@@ -562,14 +562,14 @@ namespace ObdeVik
                 RSERLNOP.xrBarCode1.WidthF += PWDiff;
                 RSERLNOP.xrBarCode1.HeightF += PHDiff;
 
-                float x2LocY = RSERLNOP.xrLabel1.LocationF.Y;
-                float x2LocX = RSERLNOP.xrLabel1.LocationF.X;
+                float x1LocY = RSERLNOP.xrLabel1.LocationF.Y;
+                float x1LocX = RSERLNOP.xrLabel1.LocationF.X;
 
-                RSERLNOP.xrLabel1.LocationF = new PointF(x2LocX, x2LocY + PHDiff);
+                RSERLNOP.xrLabel1.LocationF = new PointF(x1LocX, x1LocY + PHDiff);
 
                 float x5LocX = RSERLNOP.xrLabel5.LocationF.X;
 
-                RSERLNOP.xrLabel5.LocationF = new PointF(x5LocX, x2LocY + PHDiff);
+                RSERLNOP.xrLabel5.LocationF = new PointF(x5LocX, x1LocY + PHDiff);
 
                 float DateLocY = RSERLNOP.lblDate.LocationF.Y;
                 float DateLocX = RSERLNOP.lblDate.LocationF.X;
@@ -617,16 +617,16 @@ namespace ObdeVik
             RGL.xrBarCode1.WidthF += PWDiff;
             RGL.xrBarCode1.HeightF += PHDiff;
 
-            float CTlPLocY = RGL.xrLabelPrice.LocationF.Y;
-            float CTlPLocX = RGL.xrLabelPrice.LocationF.X;
+            float PriceLocY = RGL.xrLabelPrice.LocationF.Y;
+            float PriceLocX = RGL.xrLabelPrice.LocationF.X;
 
             // Only Y changes, so the price keeps its horizontal position.
-            RGL.xrLabelPrice.LocationF = new PointF(CTlPLocX, CTlPLocY + PHDiff);
+            RGL.xrLabelPrice.LocationF = new PointF(PriceLocX, PriceLocY + PHDiff);
 
-            float DToLocY = RGL.lblDate.LocationF.Y;
-            float DToLocX = RGL.lblDate.LocationF.X;
+            float DateLocY = RGL.lblDate.LocationF.Y;
+            float DateLocX = RGL.lblDate.LocationF.X;
 
-            RGL.lblDate.LocationF = new PointF(DToLocX, DToLocY + PHDiff);
+            RGL.lblDate.LocationF = new PointF(DateLocX, DateLocY + PHDiff);
 
             RGL.DataSource = ThisLabelList;
             RGL.PrintingSystem.StartPrint += new DevExpress.XtraPrinting.PrintDocumentEventHandler(PrintingSystem_StartPrint);

@@ -43,7 +43,7 @@ namespace ObdeVik
                         break;
 
                     case 1: //Barcode (PN's)
-                        bsFilterList1.DataSource = FALabels.GetBracodeListNotSerial();
+                        bsFilterList1.DataSource = FALabels.GetBarcodeListNotSerial();
                         SelectedType = "Barcode";
                         break;
                 }
